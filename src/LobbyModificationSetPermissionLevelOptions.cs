@@ -23,7 +23,7 @@ namespace Epic.OnlineServices.Lobby
         /// Wraps an existing native object pointer without allocating or running any native
         /// constructor; the parameterless constructor chains here after allocating.
         /// </summary>
-        public LobbyModificationSetPermissionLevelOptions(System.IntPtr obj0) : base(obj0)
+        public LobbyModificationSetPermissionLevelOptions(System.IntPtr pointer) : base(pointer)
         {
         }
 
@@ -33,14 +33,14 @@ namespace Epic.OnlineServices.Lobby
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // Invokes the native getter with no arguments; a native exception is written to
-                // num rather than thrown, and the result comes back boxed.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PermissionLevel_Public_get_LobbyPermissionLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                // exception rather than thrown, and the result comes back boxed.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PermissionLevel_Public_get_LobbyPermissionLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Unboxing yields a pointer to the enum value inside the box, which is read and
                 // returned by value.
-                return *(Epic.OnlineServices.Lobby.LobbyPermissionLevel*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(Epic.OnlineServices.Lobby.LobbyPermissionLevel*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -51,9 +51,9 @@ namespace Epic.OnlineServices.Lobby
         [CallerCount(4348)]
         public unsafe LobbyModificationSetPermissionLevelOptions() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LobbyModificationSetPermissionLevelOptions>.NativeClassPtr))
         {
-            IntPtr num = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exception = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
