@@ -40,7 +40,7 @@ namespace Epic.OnlineServices.Lobby
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Unboxing yields a pointer to the enum value inside the box, which is read and
                 // returned by value.
-                return *(Epic.OnlineServices.Lobby.LobbyPermissionLevel*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(Epic.OnlineServices.Lobby.LobbyPermissionLevel*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
